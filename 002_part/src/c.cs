@@ -1,0 +1,65 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Runtime.InteropServices;
+
+
+namespace PSTXWrapper
+{
+    public unsafe partial class WrappedMain : IDisposable
+    {
+        private ThreadInit* ptr;
+
+        public int main()
+        {
+            PSTXWrapper.Module1.vos_init();
+            PSTXWrapper.Module1.main_wrapper((Thread*)ptr);
+            PSTXWrapper.Module1.vos_kernel_start();
+            return 0;
+        }
+        public string get_cb_version()
+        {
+            return PSTXWrapper.Module1.marshal_as(PSTXWrapper.Module1.version_string);
+        }
+        public WrappedMain()
+        {
+            ThreadInit* ptr = (ThreadInit*)(PSTXWrapper.Module1.@new(48u));
+            bool ownPtr = false;
+            ThreadInit* ptr2;
+            try
+            {
+                if (ptr != null)
+                {
+                    ptr2 = PSTXWrapper.Module1.construct_ThreadInit(ptr);
+                    ownPtr = true;
+                }
+                else
+                {
+                    ptr2 = null;
+                    ownPtr = true;
+                }
+            }
+            finally
+            {
+                if (!ownPtr)
+                {
+                    PSTXWrapper.Module1.delete((void*)ptr, 48u);
+                }
+            }
+            this.ptr = ptr2;
+            return;
+        }
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        {
+            if (A_0)
+            {
+                class_destructor();
+            }
+        }
+
+        public void Dispose()
+        {
+            Dispose(true);
+            GC.SuppressFinalize(this);
+        }
+    }
+}
