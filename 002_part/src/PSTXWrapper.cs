@@ -317,9 +317,9 @@ namespace PSTXWrapper
             return result;
         }
 
-        public void set_DI(int gpio_id)
+        public int DI { set
         {
-            switch (gpio_id)
+            switch (value)
             {
                 case 0:
                     PSTXWrapper.Module1.set_DI(ptr, PSTXWrapper.Module1.GPIO_DI_START);
@@ -490,7 +490,7 @@ namespace PSTXWrapper
                     PSTXWrapper.Module1.set_DI(ptr, PSTXWrapper.Module1.GPIO_MOTOR_RUN_TIME_LIMIT_WARNING);
                     break;
             }
-        }
+        } }
 
         public void clear_DI(int gpio_id)
         {

@@ -16,10 +16,10 @@ namespace PSTXWrapper
             PSTXWrapper.Module1.vos_kernel_start();
             return 0;
         }
-        public string get_cb_version()
+        public string cb_version { get
         {
             return PSTXWrapper.Module1.marshal_as(PSTXWrapper.Module1.version_string);
-        }
+        } }
         public WrappedMain()
         {
             ThreadInit* ptr = (ThreadInit*)(PSTXWrapper.Module1.@new(48u));
@@ -47,6 +47,10 @@ namespace PSTXWrapper
             }
             this.ptr = ptr2;
             return;
+        }
+        private void class_destructor()
+        {
+            PSTXWrapper.Module1.delete((void*)ptr, 48u);
         }
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
         {

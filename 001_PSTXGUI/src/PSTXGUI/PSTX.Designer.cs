@@ -305,6 +305,7 @@ namespace PSTXGUI
             "THD(U) warning",
             "Short circ thyr warning",
             "Nbr of starts limit warning",
+            "Faulty fan warning",
             "Phase loss warning",
             "Motor run time limit warning"});
             this.WARNINGS_LIST_COMBO_BOX.Location = new System.Drawing.Point(395, 502);

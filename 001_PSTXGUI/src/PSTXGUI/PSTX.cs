@@ -298,7 +298,7 @@ namespace PSTXGUI
 
         private void FAULTS_ACTIVE_BUTTON_Click(object sender, EventArgs e)
         {
-            switch (FAULTS_LIST_COMBO_BOX.GetItemText(FAULTS_LIST_COMBO_BOX.SelectedItem))
+            switch (FAULTS_LIST_COMBO_BOX.SelectedItem as string)
             {
                 case "Phase loss fault":
                     ptr.DI = WrappedDigitalIoDriver.PHASE_LOSS_FAULT;
@@ -356,7 +356,7 @@ namespace PSTXGUI
 
         private void FAULTS_INACTIVE_BUTTON_Click(object sender, EventArgs e)
         {
-            switch (FAULTS_LIST_COMBO_BOX.GetItemText(FAULTS_LIST_COMBO_BOX.SelectedItem))
+            switch (FAULTS_LIST_COMBO_BOX.SelectedItem as string)
             {
                 case "Phase loss fault":
                     ptr.clear_DI(WrappedDigitalIoDriver.PHASE_LOSS_FAULT);
@@ -488,7 +488,7 @@ namespace PSTXGUI
 
         private void PROTECTIONS_ACTIVE_BUTTON_Click(object sender, EventArgs e)
         {
-            switch (PROTECTIONS_LIST_COMBO_BOX.GetItemText(PROTECTIONS_LIST_COMBO_BOX.SelectedItem))
+            switch (PROTECTIONS_LIST_COMBO_BOX.SelectedItem as string)
             {
                 case "EOL protection":
                     ptr.DI = WrappedDigitalIoDriver.EOL_PROTECTION;
@@ -590,7 +590,7 @@ namespace PSTXGUI
 
         private void PROTECTIONS_INACTIVE_BUTTON_Click(object sender, EventArgs e)
         {
-            switch (PROTECTIONS_LIST_COMBO_BOX.GetItemText(PROTECTIONS_LIST_COMBO_BOX.SelectedItem))
+            switch (PROTECTIONS_LIST_COMBO_BOX.SelectedItem as string)
             {
                 case "EOL protection":
                     ptr.clear_DI(WrappedDigitalIoDriver.EOL_PROTECTION);
@@ -826,7 +826,7 @@ namespace PSTXGUI
 
         private void WARNINGS_ACTIVE_BUTTON_Click(object sender, EventArgs e)
         {
-            switch (WARNINGS_LIST_COMBO_BOX.GetItemText(WARNINGS_LIST_COMBO_BOX.SelectedItem))
+            switch (WARNINGS_LIST_COMBO_BOX.SelectedItem as string)
             {
                 case "EOL warning":
                     ptr.DI = WrappedDigitalIoDriver.EOL_WARNING;
@@ -899,7 +899,7 @@ namespace PSTXGUI
 
         private void WARNINGS_INACTIVE_BUTTON_Click(object sender, EventArgs e)
         {
-            switch (WARNINGS_LIST_COMBO_BOX.GetItemText(WARNINGS_LIST_COMBO_BOX.SelectedItem))
+            switch (WARNINGS_LIST_COMBO_BOX.SelectedItem as string)
             {
                 case "EOL warning":
                     ptr.clear_DI(WrappedDigitalIoDriver.EOL_WARNING);
