@@ -86,6 +86,7 @@ namespace PSTXWrapper
             {
                 PSTXWrapper.Module1.shut_down(driver);
                 PSTXWrapper.Module1.delete((void*)driver, 107u);
+                this.ptr = null;
             }
         }
 

@@ -51,6 +51,7 @@ namespace PSTXWrapper
         private void class_destructor()
         {
             PSTXWrapper.Module1.delete((void*)ptr, 48u);
+            ptr = null;
         }
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
         {

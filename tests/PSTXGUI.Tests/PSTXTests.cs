@@ -215,6 +215,17 @@ namespace PSTXGUI.Tests
         }
 
         [Test]
+        public void Dispose_ASecondDisposeFreesNothingAgain()
+        {
+            WrappedDigitalIoDriver driver = new WrappedDigitalIoDriver();
+            WrappedMain wrappedMain = new WrappedMain();
+            driver.Dispose();
+            wrappedMain.Dispose();
+            driver.Dispose();
+            wrappedMain.Dispose();
+        }
+
+        [Test]
         public void About_ShowsTheVersionsAndTheCopyright()
         {
             WrappedMain wrappedMain = new WrappedMain();

@@ -207,10 +207,12 @@ namespace PSTXGUI
         {
             if (start_signal_is_active)
             {
+                _startOpenImageStream.Position = 0;
                 START_BUTTON.BackgroundImage = new System.Drawing.Bitmap(_startOpenImageStream);
             }
             else
             {
+                _startCloseImageStream.Position = 0;
                 START_BUTTON.BackgroundImage = new System.Drawing.Bitmap(_startCloseImageStream);
             }
             start_signal_is_active = !start_signal_is_active;
@@ -220,10 +222,12 @@ namespace PSTXGUI
         {
             if (stop_signal_is_active)
             {
+                _stopOpenImageStream.Position = 0;
                 STOP_BUTTON.BackgroundImage = new System.Drawing.Bitmap(_stopOpenImageStream);
             }
             else
             {
+                _stopCloseImageStream.Position = 0;
                 STOP_BUTTON.BackgroundImage = new System.Drawing.Bitmap(_stopCloseImageStream);
             }
             stop_signal_is_active = !stop_signal_is_active;
@@ -233,10 +237,12 @@ namespace PSTXGUI
         {
             if (in0_signal_is_active)
             {
+                _openImageStream.Position = 0;
                 IN0_BUTTON.BackgroundImage = new System.Drawing.Bitmap(_openImageStream);
             }
             else
             {
+                _closeImageStream.Position = 0;
                 IN0_BUTTON.BackgroundImage = new System.Drawing.Bitmap(_closeImageStream);
             }
             in0_signal_is_active = !in0_signal_is_active;
@@ -246,10 +252,12 @@ namespace PSTXGUI
         {
             if (in1_signal_is_active)
             {
+                _openImageStream.Position = 0;
                 IN1_BUTTON.BackgroundImage = new System.Drawing.Bitmap(_openImageStream);
             }
             else
             {
+                _closeImageStream.Position = 0;
                 IN1_BUTTON.BackgroundImage = new System.Drawing.Bitmap(_closeImageStream);
             }
             in1_signal_is_active = !in1_signal_is_active;
@@ -259,10 +267,12 @@ namespace PSTXGUI
         {
             if (in2_signal_is_active)
             {
+                _openImageStream.Position = 0;
                 IN2_BUTTON.BackgroundImage = new System.Drawing.Bitmap(_openImageStream);
             }
             else
             {
+                _closeImageStream.Position = 0;
                 IN2_BUTTON.BackgroundImage = new System.Drawing.Bitmap(_closeImageStream);
             }
             in2_signal_is_active = !in2_signal_is_active;
