@@ -22,19 +22,19 @@ namespace PSTXWrapper
         } }
         public WrappedMain()
         {
-            ThreadInit* ptr = (ThreadInit*)(PSTXWrapper.Module1.@new(48u));
+            ThreadInit* memory = (ThreadInit*)(PSTXWrapper.Module1.@new(48u));
             bool ownPtr = false;
-            ThreadInit* ptr2;
+            ThreadInit* threadInit;
             try
             {
-                if (ptr != null)
+                if (memory != null)
                 {
-                    ptr2 = PSTXWrapper.Module1.construct_ThreadInit(ptr);
+                    threadInit = PSTXWrapper.Module1.construct_ThreadInit(memory);
                     ownPtr = true;
                 }
                 else
                 {
-                    ptr2 = null;
+                    threadInit = null;
                     ownPtr = true;
                 }
             }
@@ -42,10 +42,10 @@ namespace PSTXWrapper
             {
                 if (!ownPtr)
                 {
-                    PSTXWrapper.Module1.delete((void*)ptr, 48u);
+                    PSTXWrapper.Module1.delete((void*)memory, 48u);
                 }
             }
-            this.ptr = ptr2;
+            this.ptr = threadInit;
             return;
         }
         private void class_destructor()
@@ -53,9 +53,9 @@ namespace PSTXWrapper
             PSTXWrapper.Module1.delete((void*)ptr, 48u);
             ptr = null;
         }
-        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 class_destructor();
             }

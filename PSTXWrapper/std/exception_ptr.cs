@@ -10,15 +10,15 @@ namespace std
 	internal struct exception_ptr
 	{
 		[SpecialName]
-		public unsafe static void CopyExceptionPtr(exception_ptr* A_0, exception_ptr* A_1)
+		public unsafe static void CopyExceptionPtr(exception_ptr* destination, exception_ptr* source)
 		{
-			PSTXWrapper.Module1.__ExceptionPtrCopy(A_0, A_1);
+			PSTXWrapper.Module1.__ExceptionPtrCopy(destination, source);
 		}
 
 		[SpecialName]
-		public unsafe static void DestroyExceptionPtr(exception_ptr* A_0)
+		public unsafe static void DestroyExceptionPtr(exception_ptr* exception)
 		{
-			PSTXWrapper.Module1.__ExceptionPtrDestroy(A_0);
+			PSTXWrapper.Module1.__ExceptionPtrDestroy(exception);
 		}
 	}
 }

@@ -10,25 +10,25 @@ namespace msclr.interop
     {
         private sbyte* _ptr;
 
-        private void _Destructor_0()
+        private void destructor()
         {
             PSTXWrapper.Module1.free_ansi_string((void*)_ptr);
         }
 
-        private void _Delete_0()
+        private void finalizer()
         {
             PSTXWrapper.Module1.free_ansi_string((void*)_ptr);
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 PSTXWrapper.Module1.free_ansi_string((void*)_ptr);
                 return;
             }
-            this._Delete_0();
+            this.finalizer();
         }
 
         public void Dispose()

@@ -16,12 +16,12 @@ namespace msclr.interop
             *_to_object = (char*)_ip.ToPointer();
         }
 
-        private void _Destructor_0()
+        private void destructor()
         {
-            _Delete_0();
+            finalizer();
         }
 
-        private void _Delete_0()
+        private void finalizer()
         {
             if (_ip != IntPtr.Zero)
             {
@@ -30,14 +30,14 @@ namespace msclr.interop
         }
 
         [HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
-                _Delete_0();
+                finalizer();
                 return;
             }
-            this._Delete_0();
+            this.finalizer();
         }
 
         public void Dispose()
