@@ -72,20 +72,18 @@ namespace PSTXWrapper
 
         public WrappedDigitalIoDriver()
         {
-            DigitalIoDriver* digitalIoDriver = PSTXWrapper.Module1.create_DigitalIoDriver();
-            ptr = digitalIoDriver;
+            ptr = PSTXWrapper.Module1.create_DigitalIoDriver();
             this.shut_down_requested = false;
-            PSTXWrapper.Module1.init_DigitalIoDriver(digitalIoDriver);
+            PSTXWrapper.Module1.init_DigitalIoDriver(ptr);
         }
 
         private void release_driver()
         {
             PSTXWrapper.Module1.shut_down(ptr);
-            DigitalIoDriver* driver = this.ptr;
-            if (driver != null)
+            if (ptr != null)
             {
-                PSTXWrapper.Module1.shut_down(driver);
-                PSTXWrapper.Module1.delete((void*)driver, 107u);
+                PSTXWrapper.Module1.shut_down(ptr);
+                PSTXWrapper.Module1.delete(ptr, 107u);
                 this.ptr = null;
             }
         }
@@ -670,9 +668,7 @@ namespace PSTXWrapper
 
         public void toggle_DI(int gpio_id)
         {
-            bool val = true;
-            bool flag = this.read_DI(gpio_id) == val;
-            if (flag)
+            if (this.read_DI(gpio_id))
             {
                 switch (gpio_id)
                 {

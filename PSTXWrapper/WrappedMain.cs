@@ -22,7 +22,7 @@ namespace PSTXWrapper
         } }
         public WrappedMain()
         {
-            ThreadInit* memory = (ThreadInit*)(PSTXWrapper.Module1.@new(48u));
+            ThreadInit* memory = (ThreadInit*)PSTXWrapper.Module1.@new(48u);
             bool ownPtr = false;
             ThreadInit* threadInit;
             try
@@ -42,15 +42,14 @@ namespace PSTXWrapper
             {
                 if (!ownPtr)
                 {
-                    PSTXWrapper.Module1.delete((void*)memory, 48u);
+                    PSTXWrapper.Module1.delete(memory, 48u);
                 }
             }
             this.ptr = threadInit;
-            return;
         }
         private void class_destructor()
         {
-            PSTXWrapper.Module1.delete((void*)ptr, 48u);
+            PSTXWrapper.Module1.delete(ptr, 48u);
             ptr = null;
         }
         protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)

@@ -12,12 +12,12 @@ namespace msclr.interop
 
         private void destructor()
         {
-            PSTXWrapper.Module1.free_ansi_string((void*)_ptr);
+            PSTXWrapper.Module1.free_ansi_string(_ptr);
         }
 
         private void finalizer()
         {
-            PSTXWrapper.Module1.free_ansi_string((void*)_ptr);
+            PSTXWrapper.Module1.free_ansi_string(_ptr);
         }
 
         [HandleProcessCorruptedStateExceptions]
@@ -25,7 +25,7 @@ namespace msclr.interop
         {
             if (disposing)
             {
-                PSTXWrapper.Module1.free_ansi_string((void*)_ptr);
+                PSTXWrapper.Module1.free_ansi_string(_ptr);
                 return;
             }
             this.finalizer();

@@ -11,8 +11,7 @@ namespace msclr.interop
         private IntPtr _ip;
         public unsafe NativeUnicodeString(char** _to_object, string _from_object)
         {
-            IntPtr ip = Marshal.StringToHGlobalUni(_from_object);
-            _ip = ip;
+            _ip = Marshal.StringToHGlobalUni(_from_object);
             *_to_object = (char*)_ip.ToPointer();
         }
 
