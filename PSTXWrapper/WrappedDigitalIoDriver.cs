@@ -285,7 +285,7 @@ namespace PSTXWrapper
         public bool read_DO(int gpio_id)
         {
             bool result;
-            switch (gpio_id - 5)
+            switch (gpio_id - DO_RO0)
             {
                 case 0:
                     result = PSTXWrapper.Module1.read_DO(ptr, PSTXWrapper.Module1.GPIO_DO_RO0);
