@@ -79,7 +79,6 @@ namespace PSTXWrapper
 
         private void release_driver()
         {
-            PSTXWrapper.Module1.shut_down(ptr);
             if (ptr != null)
             {
                 PSTXWrapper.Module1.shut_down(ptr);
