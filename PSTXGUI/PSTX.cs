@@ -205,6 +205,7 @@ namespace PSTXGUI
 
         private void START_BUTTON_Click(object sender, EventArgs e)
         {
+            START_BUTTON.BackgroundImage.Dispose();
             if (start_signal_is_active)
             {
                 _startOpenImageStream.Position = 0;
@@ -220,6 +221,7 @@ namespace PSTXGUI
         }
         private void STOP_BUTTON_Click(object sender, EventArgs e)
         {
+            STOP_BUTTON.BackgroundImage.Dispose();
             if (stop_signal_is_active)
             {
                 _stopOpenImageStream.Position = 0;
@@ -235,6 +237,7 @@ namespace PSTXGUI
         }
         private void DI0_BUTTON_Click(object sender, EventArgs e)
         {
+            IN0_BUTTON.BackgroundImage.Dispose();
             if (in0_signal_is_active)
             {
                 _openImageStream.Position = 0;
@@ -250,6 +253,7 @@ namespace PSTXGUI
         }
         private void DI1_BUTTON_Click(object sender, EventArgs e)
         {
+            IN1_BUTTON.BackgroundImage.Dispose();
             if (in1_signal_is_active)
             {
                 _openImageStream.Position = 0;
@@ -265,6 +269,7 @@ namespace PSTXGUI
         }
         private void DI2_BUTTON_Click(object sender, EventArgs e)
         {
+            IN2_BUTTON.BackgroundImage.Dispose();
             if (in2_signal_is_active)
             {
                 _openImageStream.Position = 0;

@@ -122,8 +122,10 @@ namespace PSTXGUI.Tests
                 for (int click = 0; click < 2; click++)
                 {
                     bool expected = !board.read_DI(input);
+                    Image replaced = Find<Button>(buttons[input]).BackgroundImage;
                     Click(buttons[input]);
                     Assert.AreEqual(expected, board.read_DI(input), buttons[input]);
+                    Assert.Throws<ArgumentException>(() => replaced.Width.ToString(), "the replaced image of " + buttons[input] + " is freed");
                     string lamp = lamps[input];
                     Assert.IsTrue(WaitFor(() => Lamp(lamp) == (expected ? Color.DeepSkyBlue : PanelColor)), lamp);
                 }
